@@ -1,7 +1,5 @@
-using DevExpress.XtraGrid.Views.Grid;
 using NLog;
 using PosCommons.Data;
-using PosCommons.Util;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using PosCommons.Moudule;
-using PosCommons.Util;
 
 namespace OnShelve
 {
