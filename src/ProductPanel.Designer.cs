@@ -42,7 +42,6 @@ namespace OnShelve
             this.productButton.Appearance.Options.UseBackColor = true;
             this.productButton.Appearance.Options.UseFont = true;
             this.productButton.ButtonStyle = DevExpress.XtraEditors.Controls.BorderStyles.Simple;
-            this.productButton.Image = ((System.Drawing.Image)(resources.GetObject("productButton.Image")));
             this.productButton.Location = new System.Drawing.Point(0, 0);
             this.productButton.Margin = new System.Windows.Forms.Padding(0);
             this.productButton.Name = "productButton";
