@@ -18,7 +18,6 @@ namespace OnShelve
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ProductPanel));
             this.productId = new System.Windows.Forms.Label();
             this.productButton = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
